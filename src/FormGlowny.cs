@@ -107,8 +107,8 @@ namespace anp
                     lista_przebiegow.Items[nr_listview].SubItems.Add(string.Join(",", prz.Od.ToArray()));
                     lista_przebiegow.Items[nr_listview].SubItems.Add(string.Join(",", prz.Przez.ToArray()));
                     lista_przebiegow.Items[nr_listview].SubItems.Add(string.Join(",", prz.Do.ToArray()));
-                    lista_przebiegow.Items[nr_listview].SubItems.Add(prz.Strona);
                     lista_przebiegow.Items[nr_listview].SubItems.Add(prz.Rodzaj);
+                    lista_przebiegow.Items[nr_listview].SubItems.Add(prz.Strona);
                     lista_przebiegow.Items[nr_listview].SubItems.Add(string.Join(",", prz.WarunkiM.ToArray()));
                     lista_przebiegow.Items[nr_listview].SubItems.Add(prz.Nazwa_Przebiegu);
                     
@@ -317,7 +317,7 @@ namespace anp
                     // Every przebieg naming the removed definition is disabled rather than
                     // deleted. It is logged with its 1-based number as shown in the list.
                     Przebieg prz = sharedclass.ListaPrzebiegow[i];
-                    if (prz.Nazwa_Przebiegu.Equals(nazwa_przebiegu))
+                    if (nazwa_przebiegu.Equals(prz.Nazwa_Przebiegu))
                     {
                         prz.Wlaczony = false;
                         logs_box.AppendText("!!! Przebieg nr " + (i + 1) + " został WYŁĄCZONY ze względu na skasowanie definicji do której się odwoływał\n");

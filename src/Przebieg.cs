@@ -37,4 +37,12 @@ namespace anp
         public bool Wlaczony = true;
 
     }
+
+    /// <summary>
+    /// Route definition: a named route that short przebiegi refer to.
+    /// </summary>
+    class Definiuj : KlasaWspolnaDlaPrzebieguIdefiniuj
+    {
+        public string Nazwa_Przebiegu;
+    }
 }

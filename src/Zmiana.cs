@@ -5,7 +5,7 @@ namespace anp
     /// <summary>
     /// Lists start empty; CzasP and CzasK stay null until assigned.
     /// </summary>
-    class Zmiana
+    class Change
     {
         public string CzasP, CzasK;
         public double Op;
