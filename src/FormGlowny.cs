@@ -1403,7 +1403,7 @@ namespace anp
                 }
                 if (indeks == lista_przebiegow.Items.Count - 1)
                 {
-                    przenieśćO1PozycjęWGToolStripMenuItem.Enabled = true;
+                    przenieśćO1PozycjęWGToolStripMenuItem.Enabled = indeks > 0;
                     przenieśćO1PozycjęWDÓŁToolStripMenuItem.Enabled = false;
                 }
                 if (indeks > 0 && indeks < lista_przebiegow.Items.Count - 1)
@@ -1728,7 +1728,7 @@ namespace anp
                 }
                 if (indeks == lista_definicji.Items.Count - 1)
                 {
-                    toolStripMenuItem8.Enabled = true;
+                    toolStripMenuItem8.Enabled = indeks > 0;
                     toolStripMenuItem9.Enabled = false;
                 }
                 if (indeks > 0 && indeks < lista_definicji.Items.Count - 1)
@@ -1865,7 +1865,7 @@ namespace anp
                 }
                 if (indeks == lista_zmian.Items.Count - 1)
                 {
-                    toolStripMenuItem15.Enabled = true;
+                    toolStripMenuItem15.Enabled = indeks > 0;
                     toolStripMenuItem16.Enabled = false;
                 }
                 if (indeks > 0 && indeks < lista_zmian.Items.Count - 1)

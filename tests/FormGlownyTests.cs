@@ -109,6 +109,25 @@ namespace anp.Tests
             Assert.Equal(new[] { PELNY[7], PELNY[9], PELNY[8] }, Zapisane().Skip(6));
         }
 
+        [Fact]
+        public void JedynegoWpisuNieMoznaPrzeniescWGoreAniWDol()
+        {
+            Wczytaj(PELNY[0], PELNY[2], PELNY[6]);
+            foreach (string[] menu in new[]
+            {
+                new[] { "lista_definicji", "toolStripMenuItem8", "toolStripMenuItem9" },
+                new[] { "lista_przebiegow", "przenieśćO1PozycjęWGToolStripMenuItem", "przenieśćO1PozycjęWDÓŁToolStripMenuItem" },
+                new[] { "lista_zmian", "toolStripMenuItem15", "toolStripMenuItem16" },
+            })
+            {
+                ListView widok = Pole<ListView>(okno, menu[0]);
+                Pole<TabControl>(okno, "tabControl1").SelectedTab = (TabPage)widok.Parent;
+                widok.Items[0].Selected = true;
+                Assert.False(Pole<ToolStripMenuItem>(okno, menu[1]).Enabled, menu[1]);
+                Assert.False(Pole<ToolStripMenuItem>(okno, menu[2]).Enabled, menu[2]);
+            }
+        }
+
         private string[] Przebiegi()
         {
             return Zapisane().Skip(2).Take(sharedclass.ListaPrzebiegow.Count).ToArray();
