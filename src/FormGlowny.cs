@@ -666,7 +666,6 @@ namespace anp
         /// <param name="nazwa_pliku">filename</param>
         public void CzytajZPliku(string nazwa_pliku)
         {
-            string file_path = nazwa_pliku;
             string[] plik_anp;
             string[] wiersze;
 
@@ -676,7 +675,7 @@ namespace anp
             sharedclass.ListaPrzebiegow.Clear();
             sharedclass.ListaZmian.Clear();
             
-            plik_anp = File.ReadAllLines(file_path);
+            plik_anp = File.ReadAllLines(nazwa_pliku);
             for (int i = 0; i < plik_anp.Count(); i++)
             {
                 // The '//' test looks at the whole line, so a '//' placed after an entry discards
@@ -721,7 +720,7 @@ namespace anp
                                 prz.TypNumeru = (new List<string>() { "-", "P", "N" }.Contains(wiersze[1])) ? "ogolny" : "szczegolowy"; 
                                 prz.TypWpisu = "krotki";
                                 sharedclass.ListaPrzebiegow.Add(prz);
-                                logs_box.AppendText("Plik: " + file_path + " - Linia: " + (i + 1) + " \tzostała przetworzona [dodano jako Przebieg]" + Environment.NewLine);
+                                logs_box.AppendText("Plik: " + nazwa_pliku + " - Linia: " + (i + 1) + " \tzostała przetworzona [dodano jako Przebieg]" + Environment.NewLine);
                             }
                             if ((wiersze.Count() == 13) || (wiersze.Count() == 14))
                             {
@@ -744,7 +743,7 @@ namespace anp
                                 if (wiersze.Count() == 14)
                                     prz.WarunkiM = wiersze[13].Split(',').ToList();
                                 sharedclass.ListaPrzebiegow.Add(prz);
-                                logs_box.AppendText("Plik: " + file_path + " - Linia: " + (i + 1) + " \tzostała przetworzona [dodano jako Przebieg]" + Environment.NewLine);
+                                logs_box.AppendText("Plik: " + nazwa_pliku + " - Linia: " + (i + 1) + " \tzostała przetworzona [dodano jako Przebieg]" + Environment.NewLine);
                             }
 
                         }
@@ -793,12 +792,12 @@ namespace anp
                                 def.WarunkiM = cudzyslow[8].Split(',').ToList();
                             sharedclass.ListaDefiniuj.Add(def);
 
-                            logs_box.AppendText("Plik: " + file_path + " - Linia: " + (i + 1) + " \tzostała przetworzona [dodano jako Definicja]" + Environment.NewLine);
+                            logs_box.AppendText("Plik: " + nazwa_pliku + " - Linia: " + (i + 1) + " \tzostała przetworzona [dodano jako Definicja]" + Environment.NewLine);
 
                         }
                         else
                         {
-                            logs_box.AppendText("Plik: " + file_path + " - Linia: " + (i + 1) + " \tDefinicja ma nieprawidłowy wpis" + Environment.NewLine);
+                            logs_box.AppendText("Plik: " + nazwa_pliku + " - Linia: " + (i + 1) + " \tDefinicja ma nieprawidłowy wpis" + Environment.NewLine);
                             continue;
                         }
 
@@ -869,11 +868,11 @@ namespace anp
                             // three quotes, is still added. Its Numer1 and Numer2 stay as the new
                             // Change left them.
                             sharedclass.ListaZmian.Add(zm);
-                            logs_box.AppendText("Plik: " + file_path + " - Linia: " + (i + 1) + " \tzostała przetworzona [dodano jako Zmiana]" + Environment.NewLine);
+                            logs_box.AppendText("Plik: " + nazwa_pliku + " - Linia: " + (i + 1) + " \tzostała przetworzona [dodano jako Zmiana]" + Environment.NewLine);
                         }
                         else
                         {
-                            logs_box.AppendText("Plik: " + file_path + " - Linia: " + (i + 1) + " \tZmiana ma nieprawidłowy wpis" + Environment.NewLine);
+                            logs_box.AppendText("Plik: " + nazwa_pliku + " - Linia: " + (i + 1) + " \tZmiana ma nieprawidłowy wpis" + Environment.NewLine);
                         }
 
                     }

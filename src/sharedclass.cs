@@ -92,7 +92,7 @@ namespace anp
         public static void PolaczListe(ComboBox wybor, List<string> nazwy, Button dodaj, ListView lista, Button kasuj)
         {
             wybor.Items.AddRange(nazwy.ToArray());
-            PolaczListe((Control)wybor, dodaj, lista, kasuj);
+            PolaczListe(wybor, dodaj, lista, kasuj);
         }
 
         /// <summary>
