@@ -1426,7 +1426,7 @@ namespace anp
                     tooltip.Visible = true;
 
                     this.nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem.Enabled = true;
-                    this.nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem1.Enabled = true;
+                    this.nowyPrzebiegPONIŻEJZaznaczonegoToolStripMenuItem.Enabled = true;
                     this.kopiujToolStripMenuItem.Enabled = false;
                     this.modyfikujToolStripMenuItem.Enabled = false;
                     this.kasujToolStripMenuItem.Enabled = false;
@@ -1438,7 +1438,7 @@ namespace anp
                 else
                 {
                     this.nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem.Enabled = true;
-                    this.nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem1.Enabled = true;
+                    this.nowyPrzebiegPONIŻEJZaznaczonegoToolStripMenuItem.Enabled = true;
                     this.kopiujToolStripMenuItem.Enabled = true;
                     this.modyfikujToolStripMenuItem.Enabled = true;
                     this.kasujToolStripMenuItem.Enabled = true;
@@ -1481,7 +1481,7 @@ namespace anp
         /// <summary>
         /// New przebieg below currently selected one fn
         /// </summary>
-        private void nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void nowyPrzebiegPONIŻEJZaznaczonegoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (lista_przebiegow.SelectedItems.Count > 0)
             {
@@ -2073,7 +2073,7 @@ namespace anp
             this.menu_przebieg = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.asasasToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.nowyPrzebiegPONIŻEJZaznaczonegoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.kopiujToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.modyfikujToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.kasujToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -2530,7 +2530,7 @@ namespace anp
             // 
             this.asasasToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem,
-            this.nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem1,
+            this.nowyPrzebiegPONIŻEJZaznaczonegoToolStripMenuItem,
             this.kopiujToolStripMenuItem,
             this.modyfikujToolStripMenuItem,
             this.kasujToolStripMenuItem,
@@ -2549,12 +2549,12 @@ namespace anp
             this.nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem.Text = "Nowy przebieg POWYŻEJ zaznaczenia";
             this.nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem.Click += new System.EventHandler(this.nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem_Click);
             // 
-            // nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem1
+            // nowyPrzebiegPONIŻEJZaznaczonegoToolStripMenuItem
             // 
-            this.nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem1.Name = "nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem1";
-            this.nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem1.Size = new System.Drawing.Size(272, 22);
-            this.nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem1.Text = "Nowy przebieg PONIŻEJ zaznaczenia";
-            this.nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem1.Click += new System.EventHandler(this.nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem1_Click);
+            this.nowyPrzebiegPONIŻEJZaznaczonegoToolStripMenuItem.Name = "nowyPrzebiegPONIŻEJZaznaczonegoToolStripMenuItem";
+            this.nowyPrzebiegPONIŻEJZaznaczonegoToolStripMenuItem.Size = new System.Drawing.Size(272, 22);
+            this.nowyPrzebiegPONIŻEJZaznaczonegoToolStripMenuItem.Text = "Nowy przebieg PONIŻEJ zaznaczenia";
+            this.nowyPrzebiegPONIŻEJZaznaczonegoToolStripMenuItem.Click += new System.EventHandler(this.nowyPrzebiegPONIŻEJZaznaczonegoToolStripMenuItem_Click);
             // 
             // kopiujToolStripMenuItem
             // 
@@ -2618,7 +2618,7 @@ namespace anp
             // 
             this.menu_definicja.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem1});
-            this.menu_definicja.Name = "menu_przebieg";
+            this.menu_definicja.Name = "menu_definicja";
             this.menu_definicja.Size = new System.Drawing.Size(121, 26);
             // 
             // toolStripMenuItem1
@@ -2694,7 +2694,7 @@ namespace anp
             // 
             this.menu_zmiana.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem7});
-            this.menu_zmiana.Name = "menu_przebieg";
+            this.menu_zmiana.Name = "menu_zmiana";
             this.menu_zmiana.Size = new System.Drawing.Size(115, 26);
             // 
             // toolStripMenuItem7
@@ -2841,7 +2841,7 @@ namespace anp
         private System.Windows.Forms.ToolStripMenuItem asasasToolStripMenuItem;
         private System.Windows.Forms.RichTextBox tooltip;
         private System.Windows.Forms.ToolStripMenuItem nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem nowyPrzebiegPONIŻEJZaznaczonegoToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem kopiujToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem modyfikujToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem kasujToolStripMenuItem;
