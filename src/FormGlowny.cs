@@ -1397,17 +1397,17 @@ namespace anp
                 //jej indeks w tablicy
                 if (indeks == 0)
                 {
-                    przenieśćO1PozycjęWGToolStripMenuItem.Enabled = false;
+                    przenieśćO1PozycjęWGÓRĘToolStripMenuItem.Enabled = false;
                     przenieśćO1PozycjęWDÓŁToolStripMenuItem.Enabled = true;
                 }
                 if (indeks == lista_przebiegow.Items.Count - 1)
                 {
-                    przenieśćO1PozycjęWGToolStripMenuItem.Enabled = indeks > 0;
+                    przenieśćO1PozycjęWGÓRĘToolStripMenuItem.Enabled = indeks > 0;
                     przenieśćO1PozycjęWDÓŁToolStripMenuItem.Enabled = false;
                 }
                 if (indeks > 0 && indeks < lista_przebiegow.Items.Count - 1)
                 {
-                    przenieśćO1PozycjęWGToolStripMenuItem.Enabled = true;
+                    przenieśćO1PozycjęWGÓRĘToolStripMenuItem.Enabled = true;
                     przenieśćO1PozycjęWDÓŁToolStripMenuItem.Enabled = true;
                 }
 
@@ -1430,9 +1430,9 @@ namespace anp
                     this.kopiujToolStripMenuItem.Enabled = false;
                     this.modyfikujToolStripMenuItem.Enabled = false;
                     this.kasujToolStripMenuItem.Enabled = false;
-                    this.ączWpisToolStripMenuItem.Enabled = false;
+                    this.włączWyłączWpisToolStripMenuItem.Enabled = false;
 
-                    przenieśćO1PozycjęWGToolStripMenuItem.Enabled = false;
+                    przenieśćO1PozycjęWGÓRĘToolStripMenuItem.Enabled = false;
                     przenieśćO1PozycjęWDÓŁToolStripMenuItem.Enabled = false;
                 }
                 else
@@ -1442,7 +1442,7 @@ namespace anp
                     this.kopiujToolStripMenuItem.Enabled = true;
                     this.modyfikujToolStripMenuItem.Enabled = true;
                     this.kasujToolStripMenuItem.Enabled = true;
-                    this.ączWpisToolStripMenuItem.Enabled = true;
+                    this.włączWyłączWpisToolStripMenuItem.Enabled = true;
                 }
 
             }
@@ -1498,7 +1498,7 @@ namespace anp
         }
 
         /// <summary>
-        /// Kasuj wpis('asa') click fn
+        /// Kasuj wpis click fn
         /// </summary>
         private void kasujToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -1514,7 +1514,7 @@ namespace anp
         }
 
         /// <summary>
-        /// Click on kopiuj wpis(asa) in przebieg context menu fn
+        /// Click on kopiuj wpis in przebieg context menu fn
         /// </summary>
         private void kopiujToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -1524,7 +1524,7 @@ namespace anp
         /// <summary>
         /// Wlacz/Wylacz przebieg click fn
         /// </summary>
-        private void ączWpisToolStripMenuItem_Click(object sender, EventArgs e)
+        private void włączWyłączWpisToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.przebieg_wlacz_wylacz();
         }
@@ -1549,7 +1549,7 @@ namespace anp
         /// <summary>
         /// Przenieść o 1 pozycję w GÓRĘ click fn
         /// </summary>
-        private void przenieśćO1PozycjęWGToolStripMenuItem_Click(object sender, EventArgs e)
+        private void przenieśćO1PozycjęWGÓRĘToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.przebieg_przesun_w_gore();
         }
@@ -1651,7 +1651,7 @@ namespace anp
         }
 
         /// <summary>
-        /// Kasuj (definicja) wpis('asa') click fn
+        /// Kasuj (definicja) wpis click fn
         /// </summary>
         private void toolStripMenuItem6_Click(object sender, EventArgs e)
         {
@@ -1659,7 +1659,7 @@ namespace anp
         }
 
         /// <summary>
-        /// Kopiuj (definicja) wpis('asa') click fn
+        /// Kopiuj (definicja) wpis click fn
         /// </summary>
         private void toolStripMenuItem4_Click(object sender, EventArgs e)
         {
@@ -1667,7 +1667,7 @@ namespace anp
         }
 
         /// <summary>
-        /// Modyfukuj (definicja) wpis('asa') click fn
+        /// Modyfukuj (definicja) wpis click fn
         /// </summary>
         private void toolStripMenuItem5_Click(object sender, EventArgs e)
         {
@@ -2071,15 +2071,15 @@ namespace anp
             this.Zapisz_plik = new System.Windows.Forms.Button();
             this.Czytaj_plik = new System.Windows.Forms.Button();
             this.menu_przebieg = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.asasasToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.przebiegToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.nowyPrzebiegPONIŻEJZaznaczonegoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.kopiujToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.modyfikujToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.kasujToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ączWpisToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.włączWyłączWpisToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.przenieśćO1PozycjęWGToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.przenieśćO1PozycjęWGÓRĘToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.przenieśćO1PozycjęWDÓŁToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tooltip = new System.Windows.Forms.RichTextBox();
             this.menu_definicja = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -2522,25 +2522,25 @@ namespace anp
             // menu_przebieg
             // 
             this.menu_przebieg.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.asasasToolStripMenuItem});
+            this.przebiegToolStripMenuItem});
             this.menu_przebieg.Name = "menu_przebieg";
             this.menu_przebieg.Size = new System.Drawing.Size(120, 26);
             // 
-            // asasasToolStripMenuItem
+            // przebiegToolStripMenuItem
             // 
-            this.asasasToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.przebiegToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem,
             this.nowyPrzebiegPONIŻEJZaznaczonegoToolStripMenuItem,
             this.kopiujToolStripMenuItem,
             this.modyfikujToolStripMenuItem,
             this.kasujToolStripMenuItem,
-            this.ączWpisToolStripMenuItem,
+            this.włączWyłączWpisToolStripMenuItem,
             this.toolStripSeparator1,
-            this.przenieśćO1PozycjęWGToolStripMenuItem,
+            this.przenieśćO1PozycjęWGÓRĘToolStripMenuItem,
             this.przenieśćO1PozycjęWDÓŁToolStripMenuItem});
-            this.asasasToolStripMenuItem.Name = "asasasToolStripMenuItem";
-            this.asasasToolStripMenuItem.Size = new System.Drawing.Size(119, 22);
-            this.asasasToolStripMenuItem.Text = "Przebieg";
+            this.przebiegToolStripMenuItem.Name = "przebiegToolStripMenuItem";
+            this.przebiegToolStripMenuItem.Size = new System.Drawing.Size(119, 22);
+            this.przebiegToolStripMenuItem.Text = "Przebieg";
             // 
             // nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem
             // 
@@ -2577,24 +2577,24 @@ namespace anp
             this.kasujToolStripMenuItem.Text = "Kasuj";
             this.kasujToolStripMenuItem.Click += new System.EventHandler(this.kasujToolStripMenuItem_Click);
             // 
-            // ączWpisToolStripMenuItem
+            // włączWyłączWpisToolStripMenuItem
             // 
-            this.ączWpisToolStripMenuItem.Name = "ączWpisToolStripMenuItem";
-            this.ączWpisToolStripMenuItem.Size = new System.Drawing.Size(272, 22);
-            this.ączWpisToolStripMenuItem.Text = "Włącz/Wyłącz Wpis";
-            this.ączWpisToolStripMenuItem.Click += new System.EventHandler(this.ączWpisToolStripMenuItem_Click);
+            this.włączWyłączWpisToolStripMenuItem.Name = "włączWyłączWpisToolStripMenuItem";
+            this.włączWyłączWpisToolStripMenuItem.Size = new System.Drawing.Size(272, 22);
+            this.włączWyłączWpisToolStripMenuItem.Text = "Włącz/Wyłącz Wpis";
+            this.włączWyłączWpisToolStripMenuItem.Click += new System.EventHandler(this.włączWyłączWpisToolStripMenuItem_Click);
             // 
             // toolStripSeparator1
             // 
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStripSeparator1.Size = new System.Drawing.Size(269, 6);
             // 
-            // przenieśćO1PozycjęWGToolStripMenuItem
+            // przenieśćO1PozycjęWGÓRĘToolStripMenuItem
             // 
-            this.przenieśćO1PozycjęWGToolStripMenuItem.Name = "przenieśćO1PozycjęWGToolStripMenuItem";
-            this.przenieśćO1PozycjęWGToolStripMenuItem.Size = new System.Drawing.Size(272, 22);
-            this.przenieśćO1PozycjęWGToolStripMenuItem.Text = "Przenieść o 1 pozycję w GÓRĘ";
-            this.przenieśćO1PozycjęWGToolStripMenuItem.Click += new System.EventHandler(this.przenieśćO1PozycjęWGToolStripMenuItem_Click);
+            this.przenieśćO1PozycjęWGÓRĘToolStripMenuItem.Name = "przenieśćO1PozycjęWGÓRĘToolStripMenuItem";
+            this.przenieśćO1PozycjęWGÓRĘToolStripMenuItem.Size = new System.Drawing.Size(272, 22);
+            this.przenieśćO1PozycjęWGÓRĘToolStripMenuItem.Text = "Przenieść o 1 pozycję w GÓRĘ";
+            this.przenieśćO1PozycjęWGÓRĘToolStripMenuItem.Click += new System.EventHandler(this.przenieśćO1PozycjęWGÓRĘToolStripMenuItem_Click);
             // 
             // przenieśćO1PozycjęWDÓŁToolStripMenuItem
             // 
@@ -2838,16 +2838,16 @@ namespace anp
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Button button4;
         private System.Windows.Forms.ContextMenuStrip menu_przebieg;
-        private System.Windows.Forms.ToolStripMenuItem asasasToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem przebiegToolStripMenuItem;
         private System.Windows.Forms.RichTextBox tooltip;
         private System.Windows.Forms.ToolStripMenuItem nowyPrzebiegPOWYŻEJZaznaczonegoToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem nowyPrzebiegPONIŻEJZaznaczonegoToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem kopiujToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem modyfikujToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem kasujToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem ączWpisToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem włączWyłączWpisToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private System.Windows.Forms.ToolStripMenuItem przenieśćO1PozycjęWGToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem przenieśćO1PozycjęWGÓRĘToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem przenieśćO1PozycjęWDÓŁToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip menu_definicja;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;

@@ -90,9 +90,9 @@ namespace anp.Tests
             string wlaczony = "przebieg 1234,5678 - 12:30 1.5 WYJAZD_B";
             Menu("lista_przebiegow", 2, "kopiujToolStripMenuItem_Click");
             Assert.Equal(new[] { PELNY[2], PELNY[3], PELNY[4], PELNY[5], kopia }, Przebiegi());
-            Menu("lista_przebiegow", 1, "ączWpisToolStripMenuItem_Click");
+            Menu("lista_przebiegow", 1, "włączWyłączWpisToolStripMenuItem_Click");
             Assert.Equal(new[] { PELNY[2], wlaczony, PELNY[4], PELNY[5], kopia }, Przebiegi());
-            Menu("lista_przebiegow", 3, "przenieśćO1PozycjęWGToolStripMenuItem_Click");
+            Menu("lista_przebiegow", 3, "przenieśćO1PozycjęWGÓRĘToolStripMenuItem_Click");
             Menu("lista_przebiegow", 0, "przenieśćO1PozycjęWDÓŁToolStripMenuItem_Click");
             Assert.Equal(new[] { wlaczony, PELNY[2], PELNY[5], PELNY[4], kopia }, Przebiegi());
             Menu("lista_przebiegow", 4, "kasujToolStripMenuItem_Click");
@@ -116,7 +116,7 @@ namespace anp.Tests
             foreach (string[] menu in new[]
             {
                 new[] { "lista_definicji", "toolStripMenuItem8", "toolStripMenuItem9" },
-                new[] { "lista_przebiegow", "przenieśćO1PozycjęWGToolStripMenuItem", "przenieśćO1PozycjęWDÓŁToolStripMenuItem" },
+                new[] { "lista_przebiegow", "przenieśćO1PozycjęWGÓRĘToolStripMenuItem", "przenieśćO1PozycjęWDÓŁToolStripMenuItem" },
                 new[] { "lista_zmian", "toolStripMenuItem15", "toolStripMenuItem16" },
             })
             {
