@@ -145,7 +145,7 @@ namespace anp
         /// <summary>
         /// New definition button
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void def_nowa_Click(object sender, EventArgs e)
         {
             // This clears any insertion mode left by the "above" or "below" handlers before the
             // dialog is created, so this button adds at the end.
@@ -398,7 +398,7 @@ namespace anp
         /// <summary>
         /// New Przebieg fn
         /// </summary>
-        private void button3_Click(object sender, EventArgs e)
+        private void nowy_przebieg_Click(object sender, EventArgs e)
         {
             sharedclass.PrzebiegTrybWstawiania = "";
             FormPrzebieg okno = new FormPrzebieg();
@@ -911,7 +911,7 @@ namespace anp
         /// <summary>
         /// New zmiana fn
         /// </summary>
-        private void button4_Click_1(object sender, EventArgs e)
+        private void zmiana_nowa_Click(object sender, EventArgs e)
         {
             sharedclass.PrzebiegTrybWstawiania = "";
             FormZmiana okno = new FormZmiana();
@@ -920,7 +920,7 @@ namespace anp
             this.ZapiszPlik(this.FileNameANP);
         }
 
-        private void tabPage2_Click(object sender, EventArgs e)
+        private void tab_listaprz_Click(object sender, EventArgs e)
         {
 
         }
@@ -1172,7 +1172,7 @@ namespace anp
         /// <summary>
         /// "Read from SCS" button fn
         /// </summary>
-        private void button4_Click_2(object sender, EventArgs e)
+        private void button4_Click(object sender, EventArgs e)
         {
             // The lists are cleared before the dialog opens, so cancelling it leaves no sections
             // or signals loaded.
@@ -2189,7 +2189,7 @@ namespace anp
             this.def_nowa.TabIndex = 1;
             this.def_nowa.Text = "Nowa definicja na końcu";
             this.def_nowa.UseVisualStyleBackColor = true;
-            this.def_nowa.Click += new System.EventHandler(this.button1_Click);
+            this.def_nowa.Click += new System.EventHandler(this.def_nowa_Click);
             // 
             // nowy_przebieg
             // 
@@ -2199,7 +2199,7 @@ namespace anp
             this.nowy_przebieg.TabIndex = 6;
             this.nowy_przebieg.Text = "Nowy przebieg na końcu";
             this.nowy_przebieg.UseVisualStyleBackColor = true;
-            this.nowy_przebieg.Click += new System.EventHandler(this.button3_Click);
+            this.nowy_przebieg.Click += new System.EventHandler(this.nowy_przebieg_Click);
             // 
             // lista_przebiegow
             // 
@@ -2346,7 +2346,7 @@ namespace anp
             this.tab_listaprz.TabIndex = 1;
             this.tab_listaprz.Text = "Lista Przebiegów";
             this.tab_listaprz.UseVisualStyleBackColor = true;
-            this.tab_listaprz.Click += new System.EventHandler(this.tabPage2_Click);
+            this.tab_listaprz.Click += new System.EventHandler(this.tab_listaprz_Click);
             // 
             // tab_listazmian
             // 
@@ -2423,7 +2423,7 @@ namespace anp
             this.zmiana_nowa.TabIndex = 14;
             this.zmiana_nowa.Text = "Nowa zmiana na końcu";
             this.zmiana_nowa.UseVisualStyleBackColor = true;
-            this.zmiana_nowa.Click += new System.EventHandler(this.button4_Click_1);
+            this.zmiana_nowa.Click += new System.EventHandler(this.zmiana_nowa_Click);
             // 
             // tab_dziennikzmian
             // 
@@ -2479,7 +2479,7 @@ namespace anp
             this.button4.TabIndex = 7;
             this.button4.Text = "Czytaj plik";
             this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.button4_Click_2);
+            this.button4.Click += new System.EventHandler(this.button4_Click);
             // 
             // label2
             // 

@@ -29,7 +29,7 @@ namespace anp.Tests
         [Fact]
         public void NazwaInnejDefinicjiJestOdrzuconaAWlasnaPrzyjeta()
         {
-            WDialogu<FormDefiniuj>(() => Uruchom("button1_Click"), fd =>
+            WDialogu<FormDefiniuj>(() => Uruchom("def_nowa_Click"), fd =>
             {
                 fd.RouteNameTextBox.Text = "wjazd_a";
                 fd.strona_przebiegu.SelectedItem = "prawa";

@@ -15,7 +15,7 @@ namespace anp.Tests
             File.WriteAllLines(scs, new[] { "odc 2 1", "sygn S2 x", "blin S1", "odc none 2", "tor 9 9" });
             try
             {
-                WybierzPlik(() => Uruchom("button4_Click_2"), scs);
+                WybierzPlik(() => Uruchom("button4_Click"), scs);
                 Assert.Equal(new[] { "1", "2" }, sharedclass.ListaOdcinkow);
                 Assert.Equal(new[] { "S1", "S2" }, sharedclass.ListaSygnalizatorow);
                 Assert.False(Pole<TabPage>(okno, "tab_listadef").Enabled);

@@ -9,7 +9,7 @@ namespace anp.Tests
         [Fact]
         public void KrotkiZNumeramiSzczegolowymiNaKoncu()
         {
-            WDialogu<FormPrzebieg>(() => Uruchom("button3_Click"), fp =>
+            WDialogu<FormPrzebieg>(() => Uruchom("nowy_przebieg_Click"), fp =>
             {
                 fp.skr_rad2.Checked = true;
                 Dodaj(fp, "textbox_szcz_dodajpoc", "button_szcz_dodajpoc", "1234", "5678");
@@ -60,7 +60,7 @@ namespace anp.Tests
         [Fact]
         public void KrotkiBezDefinicjiJestOdrzucony()
         {
-            WDialogu<FormPrzebieg>(() => Uruchom("button3_Click"), fp =>
+            WDialogu<FormPrzebieg>(() => Uruchom("nowy_przebieg_Click"), fp =>
             {
                 fp.combox_ogolny.SelectedItem = "pociąg z dowolnym numerem";
                 Assert.Equal(1, Komunikaty(fp, "zapisz"));

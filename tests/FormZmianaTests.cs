@@ -39,7 +39,7 @@ namespace anp.Tests
         public void ZmianaBezNowegoNumeruJestOdrzucona()
         {
             Wczytaj(PELNY[9]);
-            WDialogu<FormZmiana>(() => Uruchom("button4_Click_1"), fz =>
+            WDialogu<FormZmiana>(() => Uruchom("zmiana_nowa_Click"), fz =>
             {
                 Dodaj(fz, "wybor_odcinek", "dodaj_odcinek", "A");
                 Dodaj(fz, "textBox_starynr", "dodaj_starynr", "111");
