@@ -42,7 +42,7 @@ namespace anp
         /// <summary>
         /// Main fn to refresh table content 
         /// </summary>
-        private void OdwiezListeDefinicjiWtabeli()
+        private void OdswiezListyWtabelach()
         {
             // Rebuilds all three views from the shared lists. Row i of each view is entry i of its
             // list. Every handler indexes a shared list with SelectedItems[0].Index on that basis,
@@ -152,7 +152,7 @@ namespace anp
             sharedclass.PrzebiegTrybWstawiania = "";
             FormDefiniuj okno = new FormDefiniuj();
             okno.ShowDialog();
-            this.OdwiezListeDefinicjiWtabeli();
+            this.OdswiezListyWtabelach();
             // The save runs after the dialog closes, whether or not anything changed.
             this.ZapiszPlik(this.FileNameANP);
         }
@@ -298,7 +298,7 @@ namespace anp
         /// <summary>
         /// Selected definition erase function
         /// </summary>
-        private void def_kasuj_selected_Click()
+        private void def_kasuj_wpis()
         {
             if (lista_definicji.SelectedItems.Count > 0)
             {
@@ -324,7 +324,7 @@ namespace anp
                     }
                 }
 
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
         }
@@ -390,7 +390,7 @@ namespace anp
 
                 }
                 fd.ShowDialog();
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
         }
@@ -403,7 +403,7 @@ namespace anp
             sharedclass.PrzebiegTrybWstawiania = "";
             FormPrzebieg okno = new FormPrzebieg();
             okno.ShowDialog();
-            this.OdwiezListeDefinicjiWtabeli();
+            this.OdswiezListyWtabelach();
             this.ZapiszPlik(this.FileNameANP);
         }
 
@@ -417,7 +417,7 @@ namespace anp
                 // Toggling changes only how the entry is written. Disabled entries are saved as
                 // '//ANPSTOP_przebieg' lines.
                 sharedclass.ListaPrzebiegow[lista_przebiegow.SelectedItems[0].Index].Wlaczony = !sharedclass.ListaPrzebiegow[lista_przebiegow.SelectedItems[0].Index].Wlaczony;
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
         }
@@ -433,7 +433,7 @@ namespace anp
                 // refresh below rebuilds the view in any case.
                 sharedclass.ListaPrzebiegow.RemoveAt(lista_przebiegow.SelectedItems[0].Index);
                 lista_przebiegow.Items.RemoveAt(lista_przebiegow.SelectedItems[0].Index);
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
 
@@ -655,7 +655,7 @@ namespace anp
                     }
                 }
                 fp.ShowDialog();
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
         }
@@ -878,7 +878,7 @@ namespace anp
                     }
                 }
             }
-            this.OdwiezListeDefinicjiWtabeli();
+            this.OdswiezListyWtabelach();
         }
 
         /// <summary>
@@ -904,7 +904,7 @@ namespace anp
                 Przebieg prz = sharedclass.ListaPrzebiegow[lista_przebiegow.SelectedItems[0].Index];
                 prz.Wlaczony = false;
                 sharedclass.ListaPrzebiegow.Add(prz);
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
             }
         }
 
@@ -916,7 +916,7 @@ namespace anp
             sharedclass.PrzebiegTrybWstawiania = "";
             FormZmiana okno = new FormZmiana();
             okno.ShowDialog();
-            this.OdwiezListeDefinicjiWtabeli();
+            this.OdswiezListyWtabelach();
             this.ZapiszPlik(this.FileNameANP);
         }
 
@@ -934,7 +934,7 @@ namespace anp
             {
                 sharedclass.ListaZmian.RemoveAt(lista_zmian.SelectedItems[0].Index);
                 lista_zmian.Items.RemoveAt(lista_zmian.SelectedItems[0].Index);
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
 
@@ -994,7 +994,7 @@ namespace anp
              
 
                 fz.ShowDialog();
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
         }
@@ -1127,7 +1127,7 @@ namespace anp
                 prz.Rodzaj = p1.Rodzaj;
                 prz.WarunkiM = p1.WarunkiM;
                 sharedclass.ListaDefiniuj.Add(prz);
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
         }
@@ -1163,7 +1163,7 @@ namespace anp
                 prz.Wlaczony = false;
 
                 sharedclass.ListaPrzebiegow.Add(prz);
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
         }
@@ -1316,7 +1316,7 @@ namespace anp
 
                 sharedclass.ListaPrzebiegow[indeks1] = zachowanie_p2;
                 sharedclass.ListaPrzebiegow[indeks2] = zachowanie_p1;
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
         }
@@ -1380,7 +1380,7 @@ namespace anp
 
                 sharedclass.ListaPrzebiegow[indeks1] = zachowanie_p2;
                 sharedclass.ListaPrzebiegow[indeks2] = zachowanie_p1;
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
         }
@@ -1475,7 +1475,7 @@ namespace anp
             komentarz.jestKomentarz = true;
             komentarz.Komentarz = "asas asasasa ssas";
             sharedclass.ListaPrzebiegow.Add(komentarz);
-            this.OdwiezListeDefinicjiWtabeli();
+            this.OdswiezListyWtabelach();
         }
 
         /// <summary>
@@ -1492,7 +1492,7 @@ namespace anp
                 sharedclass.PrzebiegTrybWstawianiaIndex = zaznaczonanr + 1;
                 FormPrzebieg okno = new FormPrzebieg();
                 okno.ShowDialog();
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
         }
@@ -1541,7 +1541,7 @@ namespace anp
                 sharedclass.PrzebiegTrybWstawianiaIndex = zaznaczonanr;
                 FormPrzebieg okno = new FormPrzebieg();
                 okno.ShowDialog();
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
         }
@@ -1655,7 +1655,7 @@ namespace anp
         /// </summary>
         private void toolStripMenuItem6_Click(object sender, EventArgs e)
         {
-            this.def_kasuj_selected_Click();
+            this.def_kasuj_wpis();
         }
 
         /// <summary>
@@ -1687,7 +1687,7 @@ namespace anp
                 FormDefiniuj okno = new FormDefiniuj();
                 okno.ShowDialog();
 
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
         }
@@ -1705,7 +1705,7 @@ namespace anp
                 FormDefiniuj okno = new FormDefiniuj();
                 okno.ShowDialog();
 
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
         }
@@ -1780,7 +1780,7 @@ namespace anp
 
                 sharedclass.ListaDefiniuj[indeks1] = zachowanie_p2;
                 sharedclass.ListaDefiniuj[indeks2] = zachowanie_p1;
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
         }
@@ -1826,7 +1826,7 @@ namespace anp
 
                 sharedclass.ListaDefiniuj[indeks1] = zachowanie_p2;
                 sharedclass.ListaDefiniuj[indeks2] = zachowanie_p1;
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
         }
@@ -1904,7 +1904,7 @@ namespace anp
                 FormZmiana okno = new FormZmiana();
                 okno.ShowDialog();
 
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
         }
@@ -1922,7 +1922,7 @@ namespace anp
                 FormZmiana okno = new FormZmiana();
                 okno.ShowDialog();
 
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
         }
@@ -1960,7 +1960,7 @@ namespace anp
 
                 sharedclass.ListaZmian[indeks1] = zachowanie_p2;
                 sharedclass.ListaZmian[indeks2] = zachowanie_p1;
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
         }
@@ -1998,7 +1998,7 @@ namespace anp
 
                 sharedclass.ListaZmian[indeks1] = zachowanie_p2;
                 sharedclass.ListaZmian[indeks2] = zachowanie_p1;
-                this.OdwiezListeDefinicjiWtabeli();
+                this.OdswiezListyWtabelach();
                 this.ZapiszPlik(this.FileNameANP);
             }
         }
